@@ -18,36 +18,72 @@ namespace MiniTaschenrechner
         }
 
         /// <summary>
-        /// Int32.Parse throws on empty or non-numeric operand text, and nothing here catches it.
+        /// Int32.Parse throws on empty, non-numeric or too large operand text; each handler shows
+        /// the message in the result box.
         /// </summary>
         private void AddierenButton_Click(object sender, EventArgs e)
         {
             // "n0" formats with the current culture's group separators and no decimals, e.g.
             // 1234567 becomes "1,234,567" in en-US.
-            ErgebnisTextBox.Text = Rechnen.addieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            try
+            {
+                ErgebnisTextBox.Text = Rechnen.addieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArithmeticException)
+            {
+                ErgebnisTextBox.Text = ex.Message;
+            }
         }
 
         private void SubtrahierenButton_Click(object sender, EventArgs e)
         {
-            ErgebnisTextBox.Text = Rechnen.subtrahiern(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            try
+            {
+                ErgebnisTextBox.Text = Rechnen.subtrahiern(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArithmeticException)
+            {
+                ErgebnisTextBox.Text = ex.Message;
+            }
         }
 
         private void MultiplizierenButton_Click(object sender, EventArgs e)
         {
-            ErgebnisTextBox.Text = Rechnen.multiplizieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            try
+            {
+                ErgebnisTextBox.Text = Rechnen.multiplizieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArithmeticException)
+            {
+                ErgebnisTextBox.Text = ex.Message;
+            }
         }
 
         private void DividierenButton_Click(object sender, EventArgs e)
         {
-            // Entering 0 as the second operand makes divisieren throw DivideByZeroException inside
-            // this handler.
-            ErgebnisTextBox.Text = Rechnen.divisieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            // Entering 0 as the second operand makes divisieren throw DivideByZeroException, whose
+            // message shows in the result box.
+            try
+            {
+                ErgebnisTextBox.Text = Rechnen.divisieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArithmeticException)
+            {
+                ErgebnisTextBox.Text = ex.Message;
+            }
         }
 
         private void PotenzierenButton_Click(object sender, EventArgs e)
         {
             // The first box is the base and the second is the exponent, so 2 and 10 show "1,024".
-            ErgebnisTextBox.Text = Rechnen.potenzieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            try
+            {
+                ErgebnisTextBox.Text = Rechnen.potenzieren(Int32.Parse(op1TextBox.Text), Int32.Parse(op2TextBox.Text)).ToString("n0");
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArithmeticException)
+            {
+                ErgebnisTextBox.Text = ex.Message;
+            }
         }
         /// <summary>
         /// Clean up any resources being used.

@@ -4,15 +4,15 @@ namespace MiniTaschenrechner
     {
         public static double addieren(int op1, int op2)
         {
-            return op1 + op2;
+            return (double)op1 + op2;
         }
         public static double subtrahiern(int op1, int op2)
         {
-            return op1 - op2;
+            return (double)op1 - op2;
         }
         public static double multiplizieren(int op1, int op2)
         {
-            return op1 * op2;
+            return (double)op1 * op2;
         }
         public static double divisieren(int op1, int op2)
         {
@@ -22,12 +22,15 @@ namespace MiniTaschenrechner
         }
         public static double potenzieren(int basis, int exponent)
         {
-            int berechnung = 1;
-            // A zero or negative exponent skips the loop and returns 1; the product is kept in
-            // int.
+            double berechnung = 1;
+            // A zero exponent returns 1; a negative one divides by the base, so 2 and -1 give 0.5.
             for (int i = exponent; i > 0; i--)
             {
                 berechnung *= basis;
+            }
+            for (int i = exponent; i < 0; i++)
+            {
+                berechnung /= basis;
             }
             return berechnung;
         }

@@ -43,6 +43,7 @@ namespace MiniTaschenrechner.Tests
         public void MalMultipliziert()
         {
             Assert.Equal("42", Rechne("6", "7", "MultiplizierenButton"));
+            Assert.Equal("10,000,000,000", Rechne("100000", "100000", "MultiplizierenButton"));
         }
 
         [Fact]
@@ -55,6 +56,7 @@ namespace MiniTaschenrechner.Tests
         public void HochPotenziert()
         {
             Assert.Equal("1,024", Rechne("2", "10", "PotenzierenButton"));
+            Assert.Equal("1,099,511,627,776", Rechne("2", "40", "PotenzierenButton"));
         }
 
         [Fact]
@@ -66,22 +68,21 @@ namespace MiniTaschenrechner.Tests
         }
 
         [Fact]
-        public void NullAlsDivisorWirft()
+        public void NullAlsDivisorZeigtFehler()
         {
-            Assert.Throws<DivideByZeroException>(() => Rechne("7", "0", "DividierenButton"));
+            Assert.Equal(new DivideByZeroException().Message, Rechne("7", "0", "DividierenButton"));
         }
 
         [Fact]
-        public void ExponentNullOderNegativErgibtEins()
+        public void ExponentNullErgibtEins()
         {
             Assert.Equal("1", Rechne("5", "0", "PotenzierenButton"));
-            Assert.Equal("1", Rechne("5", "-2", "PotenzierenButton"));
         }
 
         [Fact]
-        public void LeererOperandWirft()
+        public void LeererOperandZeigtFehler()
         {
-            Assert.Throws<FormatException>(() => Rechne("", "3", "AddierenButton"));
+            Assert.Equal(Assert.Throws<FormatException>(() => Int32.Parse("")).Message, Rechne("", "3", "AddierenButton"));
         }
     }
 }
